@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+
+namespace std
+{
+    /// <summary>
+    /// Has no fields, so its managed size is one byte; calling CopyFrom needs unsafe code.
+    /// </summary>
+    internal struct NativeHandle
+    {
+        [SpecialName]
+        public unsafe static void CopyFrom(NativeHandle* t, NativeHandle* @as)
+        {
+            Module1.bav(t, @as);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace std
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ConstrainedExecution;
+    using System.Runtime.Versioning;
+
+    [Microsoft.VisualC.DebugInfoInPDB, Microsoft.VisualC.MiscellaneousBits(0x40), NativeCppClass]
+    internal struct NativeReference
+    {
+        /// <summary>
+        /// Copies through a native helper; both pointers must be valid, non-null NativeReference
+        /// locations.
+        /// </summary>
+        [SpecialName]
+        public static unsafe void CopyFrom(NativeReference* target, NativeReference* source)
+        {
+            Module1.awh(target, source);
+        }
+    }
+}
