@@ -5,17 +5,17 @@ using std;
 /// </summary>
 internal static class Module1
 {
-    public unsafe static void bkb(NativeBuffer* target, NativeBuffer* source)
+    public unsafe static void CopyBuffer(NativeBuffer* target, NativeBuffer* source)
     {
         *target = *source;
     }
 
-    public unsafe static void bkc(NativeBuffer* target)
+    public unsafe static void DestroyBuffer(NativeBuffer* target)
     {
         *target = default(NativeBuffer);
     }
 
-    public unsafe static void bav(NativeHandle* target, NativeHandle* source)
+    public unsafe static void CopyHandle(NativeHandle* target, NativeHandle* source)
     {
         *target = *source;
     }

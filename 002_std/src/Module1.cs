@@ -5,17 +5,17 @@ using std;
 /// </summary>
 internal static class Module1
 {
-    public static unsafe void bfn(NativeBlock* target, NativeBlock* source)
+    public static unsafe void CopyBlock(NativeBlock* target, NativeBlock* source)
     {
         *target = *source;
     }
 
-    public static unsafe void bfo(NativeBlock* target)
+    public static unsafe void DestroyBlock(NativeBlock* target)
     {
         *target = default(NativeBlock);
     }
 
-    public static unsafe void awh(NativeReference* target, NativeReference* source)
+    public static unsafe void CopyReference(NativeReference* target, NativeReference* source)
     {
         *target = *source;
     }

@@ -12,13 +12,13 @@ namespace std
         [SpecialName]
         public unsafe static void CopyFrom(NativeBuffer* t, NativeBuffer* @as)
         {
-            Module1.bkb(t, @as);
+            Module1.CopyBuffer(t, @as);
         }
 
         [SpecialName]
         public unsafe static void Destroy(NativeBuffer* t)
         {
-            Module1.bkc(t);
+            Module1.DestroyBuffer(t);
         }
     }
 }

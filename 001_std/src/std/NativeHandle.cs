@@ -10,7 +10,7 @@ namespace std
         [SpecialName]
         public unsafe static void CopyFrom(NativeHandle* t, NativeHandle* @as)
         {
-            Module1.bav(t, @as);
+            Module1.CopyHandle(t, @as);
         }
     }
 }

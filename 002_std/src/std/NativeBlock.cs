@@ -17,7 +17,7 @@ namespace std
         [SpecialName]
         public static unsafe void CopyFrom(NativeBlock* target, NativeBlock* source)
         {
-            Module1.bfn(target, source);
+            Module1.CopyBlock(target, source);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace std
         [SpecialName]
         public static unsafe void Destroy(NativeBlock* target)
         {
-            Module1.bfo(target);
+            Module1.DestroyBlock(target);
         }
     }
 }

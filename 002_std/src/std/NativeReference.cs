@@ -14,7 +14,7 @@ namespace std
         [SpecialName]
         public static unsafe void CopyFrom(NativeReference* target, NativeReference* source)
         {
-            Module1.awh(target, source);
+            Module1.CopyReference(target, source);
         }
     }
 }
