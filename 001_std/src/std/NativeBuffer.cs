@@ -10,15 +10,15 @@ namespace std
     internal struct NativeBuffer
     {
         [SpecialName]
-        public unsafe static void CopyFrom(NativeBuffer* t, NativeBuffer* @as)
+        public unsafe static void CopyFrom(NativeBuffer* target, NativeBuffer* source)
         {
-            Module1.CopyBuffer(t, @as);
+            Module1.CopyBuffer(target, source);
         }
 
         [SpecialName]
-        public unsafe static void Destroy(NativeBuffer* t)
+        public unsafe static void Destroy(NativeBuffer* target)
         {
-            Module1.DestroyBuffer(t);
+            Module1.DestroyBuffer(target);
         }
     }
 }

@@ -8,9 +8,9 @@ namespace std
     internal struct NativeHandle
     {
         [SpecialName]
-        public unsafe static void CopyFrom(NativeHandle* t, NativeHandle* @as)
+        public unsafe static void CopyFrom(NativeHandle* target, NativeHandle* source)
         {
-            Module1.CopyHandle(t, @as);
+            Module1.CopyHandle(target, source);
         }
     }
 }
