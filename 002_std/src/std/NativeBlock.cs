@@ -1,9 +1,7 @@
 namespace std
 {
     using System.Runtime.CompilerServices;
-    using System.Runtime.ConstrainedExecution;
     using System.Runtime.InteropServices;
-    using System.Runtime.Versioning;
 
     /// <summary>
     /// Fixed size of 0x1c bytes must match the native layout the helpers expect.
